@@ -25,7 +25,8 @@ public class DLogTests {
   public void WarnAndErrorLogAtTheirLevelsWhileDisabled ()
   {
     DLog.Enabled = false;
-    Assert.Equal ("Warning: w 2\nError: {x}\n", Capture (() => { DLog.Warn ("w {0}", 2); DLog.Error ("{x}"); }));
+    object none = null;
+    Assert.Equal ("Warning: w 2\nError: {x}\nError: null\n", Capture (() => { DLog.Warn ("w {0}", 2); DLog.Error ("{x}"); DLog.Error (none); }));
   }
 
   [Fact]
